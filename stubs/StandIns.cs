@@ -1,16 +1,15 @@
 // Plain stand-ins for what can't be had here: BepInEx, HarmonyX's CreateAndPatchAll (handed on to
 // Lib.Harmony), UnityEngine's KeyCode, and the game that the plugin patches.
+using System;
+using System.IO;
 using System.Reflection;
 using System.Text.RegularExpressions;
 
 namespace BepInEx
 {
-    [AttributeUsage(AttributeTargets.Class)]
     public class BepInPlugin(string GUID, string Name, string Version) : Attribute
     {
-        public string GUID { get; } = GUID;
-        public string Name { get; } = Name;
-        public string Version { get; } = Version;
+        public readonly string GUID = GUID, Name = Name, Version = Version;
     }
 
     public class BaseUnityPlugin
@@ -48,34 +47,22 @@ namespace UnityEngine
 
 namespace Game.Settings
 {
-    public class SettingsManager
-    {
-        public UnityEngine.KeyCode pKey_UseProgTool => UnityEngine.KeyCode.E;
-    }
+    public class SettingsManager { public UnityEngine.KeyCode pKey_UseProgTool => UnityEngine.KeyCode.E; }
 }
 
 namespace Game.Interaction
 {
-    public class InteractionManager
-    {
-        public bool CanInteractWhileUsingEquippedItem() => Utilities.Singleton<InventoryFramework.Inventory>.Instance.equippedItem == null;
-    }
+    public class InteractionManager { public bool CanInteractWhileUsingEquippedItem() => Utilities.Singleton<InventoryFramework.Inventory>.Instance.equippedItem == null; }
 }
 
 namespace Game.Utilities
 {
-    public static class Singleton<T> where T : new()
-    {
-        public static T Instance { get; } = new();
-    }
+    public static class Singleton<T> where T : new() { public static T Instance { get; } = new(); }
 }
 
 namespace Game.InventoryFramework
 {
-    public class Inventory
-    {
-        public Item equippedItem;
-    }
+    public class Inventory { public Item equippedItem; }
 
     public record Item(Type objectClassType);
 }
